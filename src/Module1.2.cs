@@ -1,0 +1,122 @@
+internal partial class Module1
+{
+    internal static unsafe mathtool.dc* DcFromArray(mathtool.dc* vector, double* V)
+    {
+        bhe(vector, V);
+        return vector;
+    }
+
+    /// <summary>
+    /// Computes sqrt(a*a + b*b) without squaring the larger value, so large inputs do not overflow.
+    /// For example, a=3, b=4 gives 4*sqrt(1+0.5625)=5.
+    /// </summary>
+    internal static double Pythag(double a, double b)
+    {
+        double absB;
+        double absA = fabs(a);
+        absB = fabs(b);
+        double result;
+        if (absA > absB)
+        {
+            result = absA * sqrt(1d + absB / absA * (absB / absA));
+        }
+        else if (absB > 0d)
+        {
+            result = absB * sqrt(1d + absA / absB * (absA / absB));
+        }
+        else
+        {
+            result = 0d;
+        }
+        return result;
+    }
+
+    internal static unsafe void FatalError(sbyte* s1, sbyte* s2, sbyte* s3)
+    {
+        ddi(s1, s2, s3);
+        exit(1);
+    }
+
+    internal static double rint(double x)
+    {
+        double result;
+        double fraction = x - floor(x);
+        // Halves round up, so 2.5 gives 3 and -2.5 gives -2. Negative values also round toward
+        // positive infinity here.
+        if (fraction < 0.5)
+        {
+            result = floor(x);
+        }
+        else
+        {
+            result = ceil(x);
+        }
+        return result;
+    }
+
+    internal static unsafe std.bu* ReadQuaternion(std.bu* @in, mathtool.Quaternion* q)
+    {
+        std.bu* result = @in;
+        return result;
+    }
+
+    internal static unsafe std.bt* WriteQuaternion(std.bt* @out, mathtool.Quaternion* q)
+    {
+        std.bt* result = @out;
+        return result;
+    }
+
+    internal static unsafe void RotateX(float* v, float degree)
+    {
+        float sine;
+        float cosine = (float)cos(3.1415926 * degree / 180d);
+        sine = (float)sin(3.1415926 * degree / 180d);
+        float z;
+        // Both new coordinates are computed before either is stored, because the second formula
+        // needs the original v[1].
+        float y = (float)((double)v[1] * (double)cosine - (double)v[2] * (double)sine);
+        z = (float)((double)v[1] * (double)sine + (double)v[2] * (double)cosine);
+        v[1] = y;
+        v[2] = z;
+    }
+
+    internal static unsafe void RotateY(float* v, float degree)
+    {
+        float sine;
+        float cosine = (float)cos(3.1415926 * degree / 180d);
+        sine = (float)sin(3.1415926 * degree / 180d);
+        float z;
+        // The sign of the sine term is the reverse of RotateX, which matches a right-handed
+        // rotation about Y.
+        float x = (float)((double)v[0] * (double)cosine + (double)v[2] * (double)sine);
+        z = (float)((double)(-v[0]) * (double)sine + (double)v[2] * (double)cosine);
+        v[0] = x;
+        v[2] = z;
+    }
+
+    internal static uint packcolors(byte r, byte g, byte b)
+    {
+        // Red goes in the top byte and blue in bits 8-15. The low byte is always zero. For
+        // example, (1,2,3) gives 0x01020300.
+        uint packed = (uint)((uint)r << 24 | (uint)g << 16 | (uint)b << 8);
+        return packed;
+    }
+
+    internal static byte unpack_red(uint rgb)
+    {
+        byte red = (byte)((rgb >> 24) & 255);
+        return red;
+    }
+
+    internal static byte unpack_green(uint rgb)
+    {
+        byte green = (byte)((rgb >> 16) & 255);
+        return green;
+    }
+
+    internal static byte unpack_blue(uint rgb)
+    {
+        byte blue = (byte)((rgb >> 8) & 255);
+        return blue;
+    }
+}
