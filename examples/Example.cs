@@ -1,0 +1,42 @@
+using System;
+
+/// <summary>
+/// Calls each of Module1's helpers on a few inputs and prints what comes back. FatalError comes
+/// last, because it ends the process with exit code 1.
+/// </summary>
+internal static class Example
+{
+    private static unsafe void Main()
+    {
+        Console.WriteLine("Pythag(3, 4) = " + Module1.Pythag(3d, 4d));
+        Console.WriteLine("Pythag(1e200, 1e200) = " + Module1.Pythag(1e200, 1e200));
+        Console.WriteLine("Pythag(0, 0) = " + Module1.Pythag(0d, 0d));
+
+        foreach (double x in new[] { 2.5, -2.5, 2.4 })
+        {
+            Console.WriteLine("rint(" + x + ") = " + Module1.rint(x));
+        }
+
+        float* v = stackalloc float[] { 0f, 1f, 0f };
+        Module1.RotateX(v, 90f);
+        Console.WriteLine("RotateX((0, 1, 0), 90) = (" + v[0] + ", " + v[1] + ", " + v[2] + ")");
+        float* w = stackalloc float[] { 1f, 0f, 0f };
+        Module1.RotateY(w, 90f);
+        Console.WriteLine("RotateY((1, 0, 0), 90) = (" + w[0] + ", " + w[1] + ", " + w[2] + ")");
+
+        uint packed = Module1.packcolors(1, 2, 3);
+        Console.WriteLine("packcolors(1, 2, 3) = 0x" + packed.ToString("X8") + ", unpacked to " + Module1.unpack_red(packed) + ", " + Module1.unpack_green(packed) + ", " + Module1.unpack_blue(packed));
+
+        mathtool.dc vector;
+        double* V = stackalloc double[] { 1.5, -2d, 3.25 };
+        mathtool.dc* filled = Module1.DcFromArray(&vector, V);
+        Console.WriteLine("DcFromArray({1.5, -2, 3.25}) = (" + filled->x + ", " + filled->y + ", " + filled->z + ")");
+
+        Console.WriteLine("FatalError(\"cannot open \", \"scene.dat\", \": no such file\") follows, on standard error:");
+        Console.Out.Flush();
+        fixed (byte* s1 = System.Text.Encoding.ASCII.GetBytes("cannot open \0"), s2 = System.Text.Encoding.ASCII.GetBytes("scene.dat\0"), s3 = System.Text.Encoding.ASCII.GetBytes(": no such file\0"))
+        {
+            Module1.FatalError((sbyte*)s1, (sbyte*)s2, (sbyte*)s3);
+        }
+    }
+}

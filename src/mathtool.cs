@@ -1,0 +1,21 @@
+namespace mathtool
+{
+    /// <summary>
+    /// A vector of three doubles.
+    /// </summary>
+    internal struct dc
+    {
+        internal double x;
+        internal double y;
+        internal double z;
+    }
+
+    /// <summary>
+    /// A quaternion: the scalar part, then the three-vector part.
+    /// </summary>
+    internal struct Quaternion
+    {
+        internal double s;
+        internal dc v;
+    }
+}
