@@ -32,11 +32,43 @@ internal static class Example
         mathtool.dc* filled = Module1.DcFromArray(&vector, V);
         Console.WriteLine("DcFromArray({1.5, -2, 3.25}) = (" + filled->x + ", " + filled->y + ", " + filled->z + ")");
 
+        string path = System.IO.Path.GetTempFileName();
+        var written = new mathtool.Quaternion { s = 0.5, v = new mathtool.dc { x = -1d / 3d, y = 2.25, z = -0.1 } };
+        mathtool.Quaternion read;
+        fixed (byte* name = CString(path), writeMode = CString("w"), readMode = CString("r"))
+        {
+            _iobuf* file = Module1.fopen((sbyte*)name, (sbyte*)writeMode);
+            Module1.WriteQuaternion((std.bt*)file, &written);
+            Module1.fclose(file);
+            file = Module1.fopen((sbyte*)name, (sbyte*)readMode);
+            Module1.ReadQuaternion((std.bu*)file, &read);
+            Module1.fclose(file);
+        }
+        System.IO.File.Delete(path);
+        Console.WriteLine("WriteQuaternion wrote " + Format(written) + " to a file");
+        Console.WriteLine("ReadQuaternion read " + Format(read) + " back, " + (Format(read) == Format(written) ? "equal" : "different"));
+
         Console.WriteLine("FatalError(\"cannot open \", \"scene.dat\", \": no such file\") follows, on standard error:");
         Console.Out.Flush();
-        fixed (byte* s1 = System.Text.Encoding.ASCII.GetBytes("cannot open \0"), s2 = System.Text.Encoding.ASCII.GetBytes("scene.dat\0"), s3 = System.Text.Encoding.ASCII.GetBytes(": no such file\0"))
+        fixed (byte* s1 = CString("cannot open "), s2 = CString("scene.dat"), s3 = CString(": no such file"))
         {
             Module1.FatalError((sbyte*)s1, (sbyte*)s2, (sbyte*)s3);
         }
+    }
+
+    /// <summary>
+    /// The text as a C string: its bytes and a terminating zero.
+    /// </summary>
+    private static byte[] CString(string text)
+    {
+        return System.Text.Encoding.ASCII.GetBytes(text + "\0");
+    }
+
+    /// <summary>
+    /// The quaternion's four values, each with the digits that give it back exactly.
+    /// </summary>
+    private static string Format(mathtool.Quaternion q)
+    {
+        return "(" + q.s.ToString("R") + ", " + q.v.x.ToString("R") + ", " + q.v.y.ToString("R") + ", " + q.v.z.ToString("R") + ")";
     }
 }

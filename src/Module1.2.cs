@@ -56,13 +56,13 @@ internal partial class Module1
 
     internal static unsafe std.bu* ReadQuaternion(std.bu* @in, mathtool.Quaternion* q)
     {
-        std.bu* result = @in;
+        std.bu* result = dtf(dtf(dtf(dtf(@in, &q->s), &q->v.x), &q->v.y), &q->v.z);
         return result;
     }
 
     internal static unsafe std.bt* WriteQuaternion(std.bt* @out, mathtool.Quaternion* q)
     {
-        std.bt* result = @out;
+        std.bt* result = dse(dse(dse(dse(@out, q->s), q->v.x), q->v.y), q->v.z);
         return result;
     }
 

@@ -1,4 +1,6 @@
 using System.Diagnostics;
+using System.IO;
+using System.Text;
 using Xunit;
 
 public class Module1Tests
@@ -69,5 +71,24 @@ public class Module1Tests
             Assert.Equal(1, child.ExitCode);
             Assert.Equal("cannot open scene.dat: no such file\n", error);
         }
+    }
+
+    [Fact]
+    public unsafe void WriteQuaternionThenReadQuaternionGivesItBack()
+    {
+        string path = Path.GetTempFileName();
+        var written = new mathtool.Quaternion { s = 0.1, v = new mathtool.dc { x = -2.75, y = 1d / 3d, z = -1e-7 } };
+        mathtool.Quaternion read;
+        fixed (byte* name = Encoding.ASCII.GetBytes(path + "\0"), w = Encoding.ASCII.GetBytes("w\0"), r = Encoding.ASCII.GetBytes("r\0"))
+        {
+            _iobuf* file = Module1.fopen((sbyte*)name, (sbyte*)w);
+            Module1.WriteQuaternion((std.bt*)file, &written);
+            Module1.fclose(file);
+            file = Module1.fopen((sbyte*)name, (sbyte*)r);
+            Module1.ReadQuaternion((std.bu*)file, &read);
+            Module1.fclose(file);
+        }
+        File.Delete(path);
+        Assert.Equal(new[] { written.s, written.v.x, written.v.y, written.v.z }, new[] { read.s, read.v.x, read.v.y, read.v.z });
     }
 }
