@@ -212,7 +212,7 @@ internal partial class Module1
 	/// sin and cos take radians while glRotated takes degrees. For example, 90 degrees is about
 	/// 1.5708 radians.
 	/// </summary>
-	[DllImport("<Unknown>", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?sin@@YAND@Z", ExactSpelling = true, SetLastError = true)]
+	[DllImport("<Unknown>", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?sin@@YANN@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	public static extern double sin(double p0);

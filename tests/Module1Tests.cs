@@ -91,4 +91,20 @@ public class Module1Tests
         File.Delete(path);
         Assert.Equal(new[] { written.s, written.v.x, written.v.y, written.v.z }, new[] { read.s, read.v.x, read.v.y, read.v.z });
     }
+
+    [Fact]
+    public unsafe void ReadQuaternionAndWriteQuaternionReturnNullWhenTheStreamFails()
+    {
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, "1 2");
+        mathtool.Quaternion q = new mathtool.Quaternion { s = 1d };
+        fixed (byte* name = Encoding.ASCII.GetBytes(path + "\0"), r = Encoding.ASCII.GetBytes("r\0"))
+        {
+            _iobuf* file = Module1.fopen((sbyte*)name, (sbyte*)r);
+            Assert.True(Module1.ReadQuaternion((std.bu*)file, &q) == null);
+            Assert.True(Module1.WriteQuaternion((std.bt*)file, &q) == null);
+            Module1.fclose(file);
+        }
+        File.Delete(path);
+    }
 }
