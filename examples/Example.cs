@@ -27,13 +27,13 @@ internal static class Example
         uint packed = Module1.packcolors(1, 2, 3);
         Console.WriteLine("packcolors(1, 2, 3) = 0x" + packed.ToString("X8") + ", unpacked to " + Module1.unpack_red(packed) + ", " + Module1.unpack_green(packed) + ", " + Module1.unpack_blue(packed));
 
-        mathtool.dc vector;
+        mathtool.Vector3 vector;
         double* V = stackalloc double[] { 1.5, -2d, 3.25 };
-        mathtool.dc* filled = Module1.DcFromArray(&vector, V);
-        Console.WriteLine("DcFromArray({1.5, -2, 3.25}) = (" + filled->x + ", " + filled->y + ", " + filled->z + ")");
+        mathtool.Vector3* filled = Module1.Vector3FromArray(&vector, V);
+        Console.WriteLine("Vector3FromArray({1.5, -2, 3.25}) = (" + filled->x + ", " + filled->y + ", " + filled->z + ")");
 
         string path = System.IO.Path.GetTempFileName();
-        var written = new mathtool.Quaternion { s = 0.5, v = new mathtool.dc { x = -1d / 3d, y = 2.25, z = -0.1 } };
+        var written = new mathtool.Quaternion { s = 0.5, v = new mathtool.Vector3 { x = -1d / 3d, y = 2.25, z = -0.1 } };
         mathtool.Quaternion read;
         fixed (byte* name = CString(path), writeMode = CString("w"), readMode = CString("r"))
         {

@@ -1,8 +1,8 @@
 internal partial class Module1
 {
-    internal static unsafe mathtool.dc* DcFromArray(mathtool.dc* vector, double* V)
+    internal static unsafe mathtool.Vector3* Vector3FromArray(mathtool.Vector3* vector, double* V)
     {
-        bhe(vector, V);
+        SetVector3(vector, V);
         return vector;
     }
 

@@ -3,7 +3,7 @@ internal partial class Module1
     /// <summary>
     /// Copies V[0], V[1] and V[2] into the vector.
     /// </summary>
-    internal static unsafe void bhe(mathtool.dc* vector, double* V)
+    internal static unsafe void SetVector3(mathtool.Vector3* vector, double* V)
     {
         vector->x = V[0];
         vector->y = V[1];

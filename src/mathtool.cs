@@ -3,7 +3,7 @@ namespace mathtool
     /// <summary>
     /// A vector of three doubles.
     /// </summary>
-    internal struct dc
+    internal struct Vector3
     {
         internal double x;
         internal double y;
@@ -16,6 +16,6 @@ namespace mathtool
     internal struct Quaternion
     {
         internal double s;
-        internal dc v;
+        internal Vector3 v;
     }
 }

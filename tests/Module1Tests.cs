@@ -44,11 +44,11 @@ public class Module1Tests
     }
 
     [Fact]
-    public unsafe void DcFromArrayFillsAndReturnsTheVector()
+    public unsafe void Vector3FromArrayFillsAndReturnsTheVector()
     {
-        mathtool.dc vector;
+        mathtool.Vector3 vector;
         double* V = stackalloc double[] { 1.5, -2d, 3.25 };
-        mathtool.dc* result = Module1.DcFromArray(&vector, V);
+        mathtool.Vector3* result = Module1.Vector3FromArray(&vector, V);
         Assert.True(result == &vector);
         Assert.Equal(new[] { 1.5, -2d, 3.25 }, new[] { vector.x, vector.y, vector.z });
     }
@@ -77,7 +77,7 @@ public class Module1Tests
     public unsafe void WriteQuaternionThenReadQuaternionGivesItBack()
     {
         string path = Path.GetTempFileName();
-        var written = new mathtool.Quaternion { s = 0.1, v = new mathtool.dc { x = -2.75, y = 1d / 3d, z = -1e-7 } };
+        var written = new mathtool.Quaternion { s = 0.1, v = new mathtool.Vector3 { x = -2.75, y = 1d / 3d, z = -1e-7 } };
         mathtool.Quaternion read;
         fixed (byte* name = Encoding.ASCII.GetBytes(path + "\0"), w = Encoding.ASCII.GetBytes("w\0"), r = Encoding.ASCII.GetBytes("r\0"))
         {
