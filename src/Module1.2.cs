@@ -33,7 +33,7 @@ internal partial class Module1
 
     internal static unsafe void FatalError(sbyte* s1, sbyte* s2, sbyte* s3)
     {
-        ddi(s1, s2, s3);
+        WriteErrorLine(s1, s2, s3);
         exit(1);
     }
 

@@ -13,7 +13,7 @@ internal partial class Module1
     /// <summary>
     /// Writes s1, s2 and s3 as one line to standard error.
     /// </summary>
-    internal static unsafe void ddi(sbyte* s1, sbyte* s2, sbyte* s3)
+    internal static unsafe void WriteErrorLine(sbyte* s1, sbyte* s2, sbyte* s3)
     {
         System.Console.Error.WriteLine(new string(s1) + new string(s2) + new string(s3));
     }
