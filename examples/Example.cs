@@ -38,10 +38,10 @@ internal static class Example
         fixed (byte* name = CString(path), writeMode = CString("w"), readMode = CString("r"))
         {
             _iobuf* file = Module1.fopen((sbyte*)name, (sbyte*)writeMode);
-            Module1.WriteQuaternion((std.bt*)file, &written);
+            Module1.WriteQuaternion((std.ostream*)file, &written);
             Module1.fclose(file);
             file = Module1.fopen((sbyte*)name, (sbyte*)readMode);
-            Module1.ReadQuaternion((std.bu*)file, &read);
+            Module1.ReadQuaternion((std.istream*)file, &read);
             Module1.fclose(file);
         }
         System.IO.File.Delete(path);

@@ -54,15 +54,15 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.bu* ReadQuaternion(std.bu* @in, mathtool.Quaternion* q)
+    internal static unsafe std.istream* ReadQuaternion(std.istream* @in, mathtool.Quaternion* q)
     {
-        std.bu* result = dtf(dtf(dtf(dtf(@in, &q->s), &q->v.x), &q->v.y), &q->v.z);
+        std.istream* result = ReadNumber(ReadNumber(ReadNumber(ReadNumber(@in, &q->s), &q->v.x), &q->v.y), &q->v.z);
         return result;
     }
 
-    internal static unsafe std.bt* WriteQuaternion(std.bt* @out, mathtool.Quaternion* q)
+    internal static unsafe std.ostream* WriteQuaternion(std.ostream* @out, mathtool.Quaternion* q)
     {
-        std.bt* result = dse(dse(dse(dse(@out, q->s), q->v.x), q->v.y), q->v.z);
+        std.ostream* result = WriteNumber(WriteNumber(WriteNumber(WriteNumber(@out, q->s), q->v.x), q->v.y), q->v.z);
         return result;
     }
 

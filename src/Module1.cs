@@ -151,12 +151,12 @@ internal partial class Module1
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "?getline@?$basic_istream@DU?$char_traits@D@std@@@std@@QAEAAV12@PADH@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bt* dse(std.bt* p0, int p1);
+	public unsafe static extern std.ostream* WriteNumber(std.ostream* p0, int p1);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "?ignore@?$basic_istream@DU?$char_traits@D@std@@@std@@QAEAAV12@XZ", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bt* dsf(std.bt* p0);
+	public unsafe static extern std.ostream* dsf(std.ostream* p0);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "?peek@?$basic_istream@DU?$char_traits@D@std@@@std@@QAEHXZ", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -186,12 +186,12 @@ internal partial class Module1
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??Dios_base@std@@QBE_NXZ", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bt* dsl(std.cm* p0);
+	public unsafe static extern std.ostream* dsl(std.cm* p0);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??D?$basic_istream@DU?$char_traits@D@std@@@std@@QAEAAV01@AA_K@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern void dsm(std.bt* p0);
+	public unsafe static extern void dsm(std.ostream* p0);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "?read@?$basic_istream@DU?$char_traits@D@std@@@std@@QAEAAV12@PADH@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -399,12 +399,12 @@ internal partial class Module1
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "?getline@?$basic_istream@DU?$char_traits@D@std@@@std@@QAEAAV12@PADH@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bt* dse(std.bt* p0, uint p1);
+	public unsafe static extern std.ostream* WriteNumber(std.ostream* p0, uint p1);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??$ignore@DU?$char_traits@D@std@@@?$basic_istream@DU?$char_traits@D@std@@@std@@QAEAAV01@ABD@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bt* dse(std.bt* p0, double p1);
+	public unsafe static extern std.ostream* WriteNumber(std.ostream* p0, double p1);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?fabs@@YANN@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -479,7 +479,7 @@ internal partial class Module1
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??Hios_base@std@@QBEPBXXZ", ExactSpelling = true, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.bu* dtf(std.bu* p0, double* p1);
+	public unsafe static extern std.istream* ReadNumber(std.istream* p0, double* p1);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.ThisCall, EntryPoint = "?_Docvt_s_scan@?$codecvt@DDH@std@@MBEHABQAPBDAAPADDZ", ExactSpelling = true, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -516,17 +516,17 @@ internal partial class Module1
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??H@YAAAV?$basic_ifstream@DU?$char_traits@D@std@@@std@@AAV01@ABV?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@0@@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bu* dtj(std.bu* p0, std.bm* p1);
+	public unsafe static extern std.istream* dtj(std.istream* p0, std.bm* p1);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??$?H_W@std@@YAAAV?$basic_ifstream@_WU?$char_traits@_W@std@@@0@AAV10@ABV?$basic_string@_WU?$char_traits@_W@std@@V?$allocator@_W@2@@0@@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bu* dtk(std.bu* p0, std.bm* p1);
+	public unsafe static extern std.istream* dtk(std.istream* p0, std.bm* p1);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??$getline@DU?$char_traits@D@std@@@std@@YAAAV?$basic_istream@DU?$char_traits@D@std@@@0@AAV10@ABV?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@0@@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern std.bt* dtl(std.bt* p0, std.bm* p1);
+	public unsafe static extern std.ostream* dtl(std.ostream* p0, std.bm* p1);
 
 	[DllImport("<Unknown>", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??Y?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QAEAAV01@PBD@Z", ExactSpelling = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]

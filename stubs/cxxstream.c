@@ -1,6 +1,7 @@
-/* Stand-in for the C++ stream operators that Module1 declares as dtf (read a double) and dse
-   (write a double): here a stream is the C FILE* that the declared fopen returns. As a failed C++
-   stream tests false, a failed read or write returns NULL, and NULL passes on through a chain. */
+/* Stand-in for the C++ stream operators that Module1 declares as ReadNumber (read a double) and
+   WriteNumber (write a double): here a stream is the C FILE* that the declared fopen returns. As a
+   failed C++ stream tests false, a failed read or write returns NULL, and NULL passes on through a
+   chain. */
 #include <stdio.h>
 
 /* Reads one number from the stream into *value and returns the stream, or NULL if none was read. */

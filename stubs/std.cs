@@ -6,8 +6,8 @@ namespace std
     internal struct bm { }
     internal struct cm { }
     internal struct ce { }
-    internal struct bt { }
-    internal struct bu { }
+    internal struct ostream { }
+    internal struct istream { }
     internal struct fs { }
     internal struct ca { }
     internal struct cu { }

@@ -82,10 +82,10 @@ public class Module1Tests
         fixed (byte* name = Encoding.ASCII.GetBytes(path + "\0"), w = Encoding.ASCII.GetBytes("w\0"), r = Encoding.ASCII.GetBytes("r\0"))
         {
             _iobuf* file = Module1.fopen((sbyte*)name, (sbyte*)w);
-            Module1.WriteQuaternion((std.bt*)file, &written);
+            Module1.WriteQuaternion((std.ostream*)file, &written);
             Module1.fclose(file);
             file = Module1.fopen((sbyte*)name, (sbyte*)r);
-            Module1.ReadQuaternion((std.bu*)file, &read);
+            Module1.ReadQuaternion((std.istream*)file, &read);
             Module1.fclose(file);
         }
         File.Delete(path);
@@ -101,8 +101,8 @@ public class Module1Tests
         fixed (byte* name = Encoding.ASCII.GetBytes(path + "\0"), r = Encoding.ASCII.GetBytes("r\0"))
         {
             _iobuf* file = Module1.fopen((sbyte*)name, (sbyte*)r);
-            Assert.True(Module1.ReadQuaternion((std.bu*)file, &q) == null);
-            Assert.True(Module1.WriteQuaternion((std.bt*)file, &q) == null);
+            Assert.True(Module1.ReadQuaternion((std.istream*)file, &q) == null);
+            Assert.True(Module1.WriteQuaternion((std.ostream*)file, &q) == null);
             Module1.fclose(file);
         }
         File.Delete(path);
