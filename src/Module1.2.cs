@@ -12,23 +12,20 @@ internal partial class Module1
     /// </summary>
     internal static double Pythag(double a, double b)
     {
-        double absB;
         double absA = fabs(a);
-        absB = fabs(b);
-        double result;
+        double absB = fabs(b);
         if (absA > absB)
         {
-            result = absA * sqrt(1d + absB / absA * (absB / absA));
+            return absA * sqrt(1d + absB / absA * (absB / absA));
         }
         else if (absB > 0d)
         {
-            result = absB * sqrt(1d + absA / absB * (absA / absB));
+            return absB * sqrt(1d + absA / absB * (absA / absB));
         }
         else
         {
-            result = 0d;
+            return 0d;
         }
-        return result;
     }
 
     internal static unsafe void FatalError(sbyte* s1, sbyte* s2, sbyte* s3)
@@ -39,57 +36,49 @@ internal partial class Module1
 
     internal static double rint(double x)
     {
-        double result;
         double fraction = x - floor(x);
         // Halves round up, so 2.5 gives 3 and -2.5 gives -2. Negative values also round toward
         // positive infinity here.
         if (fraction < 0.5)
         {
-            result = floor(x);
+            return floor(x);
         }
         else
         {
-            result = ceil(x);
+            return ceil(x);
         }
-        return result;
     }
 
     internal static unsafe std.istream* ReadQuaternion(std.istream* @in, mathtool.Quaternion* q)
     {
-        std.istream* result = ReadNumber(ReadNumber(ReadNumber(ReadNumber(@in, &q->s), &q->v.x), &q->v.y), &q->v.z);
-        return result;
+        return ReadNumber(ReadNumber(ReadNumber(ReadNumber(@in, &q->s), &q->v.x), &q->v.y), &q->v.z);
     }
 
     internal static unsafe std.ostream* WriteQuaternion(std.ostream* @out, mathtool.Quaternion* q)
     {
-        std.ostream* result = WriteNumber(WriteNumber(WriteNumber(WriteNumber(@out, q->s), q->v.x), q->v.y), q->v.z);
-        return result;
+        return WriteNumber(WriteNumber(WriteNumber(WriteNumber(@out, q->s), q->v.x), q->v.y), q->v.z);
     }
 
     internal static unsafe void RotateX(float* v, float degree)
     {
-        float sine;
         float cosine = (float)cos(3.1415926 * degree / 180d);
-        sine = (float)sin(3.1415926 * degree / 180d);
-        float z;
+        float sine = (float)sin(3.1415926 * degree / 180d);
         // Both new coordinates are computed before either is stored, because the second formula
         // needs the original v[1].
-        float y = (float)((double)v[1] * (double)cosine - (double)v[2] * (double)sine);
-        z = (float)((double)v[1] * (double)sine + (double)v[2] * (double)cosine);
+        float y = (float)((double)v[1] * cosine - (double)v[2] * sine);
+        float z = (float)((double)v[1] * sine + (double)v[2] * cosine);
         v[1] = y;
         v[2] = z;
     }
 
     internal static unsafe void RotateY(float* v, float degree)
     {
-        float sine;
         float cosine = (float)cos(3.1415926 * degree / 180d);
-        sine = (float)sin(3.1415926 * degree / 180d);
-        float z;
+        float sine = (float)sin(3.1415926 * degree / 180d);
         // The sign of the sine term is the reverse of RotateX, which matches a right-handed
         // rotation about Y.
-        float x = (float)((double)v[0] * (double)cosine + (double)v[2] * (double)sine);
-        z = (float)((double)(-v[0]) * (double)sine + (double)v[2] * (double)cosine);
+        float x = (float)((double)v[0] * cosine + (double)v[2] * sine);
+        float z = (float)((double)(-v[0]) * sine + (double)v[2] * cosine);
         v[0] = x;
         v[2] = z;
     }
@@ -98,25 +87,21 @@ internal partial class Module1
     {
         // Red goes in the top byte and blue in bits 8-15. The low byte is always zero. For
         // example, (1,2,3) gives 0x01020300.
-        uint packed = (uint)((uint)r << 24 | (uint)g << 16 | (uint)b << 8);
-        return packed;
+        return (uint)r << 24 | (uint)g << 16 | (uint)b << 8;
     }
 
     internal static byte unpack_red(uint rgb)
     {
-        byte red = (byte)((rgb >> 24) & 255);
-        return red;
+        return (byte)((rgb >> 24) & 255);
     }
 
     internal static byte unpack_green(uint rgb)
     {
-        byte green = (byte)((rgb >> 16) & 255);
-        return green;
+        return (byte)((rgb >> 16) & 255);
     }
 
     internal static byte unpack_blue(uint rgb)
     {
-        byte blue = (byte)((rgb >> 8) & 255);
-        return blue;
+        return (byte)((rgb >> 8) & 255);
     }
 }
